@@ -19,4 +19,13 @@ namespace XLGraphics
             UnityModManager.Logger.Log("[XLGraphics] " + s);
         }
     }
+
+    public static class Main
+    {
+        public static bool Load(UnityModManager.ModEntry modEntry)
+        {
+            Logger.Log("Loaded");
+            return true;
+        }
+    }
 }

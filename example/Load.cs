@@ -1,0 +1,2 @@
+#:project ..
+XLGraphics.Main.Load(new());
